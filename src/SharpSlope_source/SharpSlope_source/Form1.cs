@@ -251,6 +251,33 @@ namespace Sharp_Slope
 		}
 
 		/// <summary>
+		/// Start data acquisition: first sample now, the others from AcquireTimer
+		/// </summary>
+		public void Acquire()
+		{
+			if (System.IO.File.Exists(path))
+			{
+				System.IO.File.Delete(path);
+			}
+			FetchButton.Enabled = false;
+			MainTimer.Enabled = false;
+
+			AcquireCount = 1;
+			AcquireStatusLabel.Text = "Sampling (" + Conversion.Str(AcquireCount) + " of 7 )";
+			Application.DoEvents();
+
+			NewLateBinding.LateCall(myFocus, null, "Focus", new object[] { }, null, null, null, true);
+			Read_Temp();
+			Read_Position();
+			Write_Data();
+			StartingTemperature = myTemperature;
+			TempFlip = 0;
+
+			AcquireTimer.Interval = 2000;
+			AcquireTimer.Enabled = true;
+		}
+
+		/// <summary>
 		/// Acquisition sequence called from Fetch button
 		/// </summary>
 		public void AcquireTimer_Tick(System.Object sender, System.EventArgs e)
@@ -390,6 +417,42 @@ namespace Sharp_Slope
 					Text = Text.Remove(Text.LastIndexOf(" "));
 				}
 			}
+		}
+
+		/// <summary>
+		/// Load slope data from the Focuslog file at FocusLogPath
+		/// </summary>
+		public void LoadSlopeData()
+		{
+			if (!System.IO.File.Exists(FocusLogPath))
+			{
+				return;
+			}
+
+			var DataReader = new System.IO.StreamReader(FocusLogPath);
+
+			T1 = Conversions.ToDouble(DataReader.ReadLine());
+			P1 = Conversions.ToDouble(DataReader.ReadLine());
+			T2 = Conversions.ToDouble(DataReader.ReadLine());
+			P2 = Conversions.ToDouble(DataReader.ReadLine());
+			T3 = Conversions.ToDouble(DataReader.ReadLine());
+			P3 = Conversions.ToDouble(DataReader.ReadLine());
+			T4 = Conversions.ToDouble(DataReader.ReadLine());
+			P4 = Conversions.ToDouble(DataReader.ReadLine());
+			T5 = Conversions.ToDouble(DataReader.ReadLine());
+			P5 = Conversions.ToDouble(DataReader.ReadLine());
+			T6 = Conversions.ToDouble(DataReader.ReadLine());
+			P6 = Conversions.ToDouble(DataReader.ReadLine());
+			T7 = Conversions.ToDouble(DataReader.ReadLine());
+			P7 = Conversions.ToDouble(DataReader.ReadLine());
+			DataReader.Close();
+
+			Avg1 = (P1 - P2) / (T1 - T2);
+			Avg2 = (P2 - P3) / (T2 - T3);
+			Avg3 = (P3 - P4) / (T3 - T4);
+			Avg4 = (P4 - P5) / (T4 - T5);
+			Avg5 = (P5 - P6) / (T5 - T6);
+			Avg6 = (P6 - P7) / (T6 - T7);
 		}
 
 		/// <summary>
