@@ -135,9 +135,10 @@ namespace Sharp_Slope
 			sensor = new Phidgets.TemperatureSensor();
 			sensor.open();
 
-			if (!System.IO.File.Exists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focus_settings.txt"))
+			if (!System.IO.File.Exists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focus_Settings.txt"))
 			{
 				Coefficient = 50d;
+				LinearCoefficient = Coefficient;
 				FocuserSettleTimer.Interval = 1000;
 				FocuserSettleTimer.Enabled = true;
 				IncrementValueLabel.Text = Conversions.ToString(MoveIncrementUpDown.Value) + " steps";
@@ -153,7 +154,7 @@ namespace Sharp_Slope
 			}
 			else
 			{
-				var SettingsReader = new System.IO.StreamReader(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focus_settings.txt");
+				var SettingsReader = new System.IO.StreamReader(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focus_Settings.txt");
 				Coefficient = Conversions.ToDouble(SettingsReader.ReadLine());
 				FocusInterval = Conversions.ToInteger(SettingsReader.ReadLine());
 				SlopeOn = SettingsReader.ReadLine();
@@ -1336,7 +1337,7 @@ namespace Sharp_Slope
 				Read_Temp();
 				ResetGraph();
 			}
-			else if (!(Operators.CompareString(FocusLogPath, "", false) == 0) & FocusLogPath.Contains("\\"))
+			else if (!(Operators.CompareString(FocusLogPath, "", false) == 0) && FocusLogPath.Contains("\\"))
 			{
 				Text = FocusLogPath.Substring(FocusLogPath.LastIndexOf("\\") + 1);
 				if (Text.Contains(" "))
