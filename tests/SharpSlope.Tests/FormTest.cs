@@ -106,6 +106,14 @@ namespace SharpSlope.Tests
 		}
 
 		/// <summary>
+		/// A Focuslog file whose six slopes are 20, 30, 40, 50, 60 and 70 steps per °C, from 20 °C to 17 °C
+		/// </summary>
+		protected static string SlopeData()
+		{
+			return FocusLog("Focuslog 12-01-2026 20-17.txt", 20, 1000, 19.5, 990, 19, 975, 18.5, 955, 18, 930, 17.5, 900, 17, 865);
+		}
+
+		/// <summary>
 		/// The focuser's position, as Form1 reads it
 		/// </summary>
 		protected int Position

@@ -142,7 +142,7 @@ namespace SharpSlope.Tests
 		[Fact]
 		public void SlopeModel_ShapedTakesTheSegmentOfTheTemperature()
 		{
-			var Log = FocusLog("Focuslog 12-01-2026 20-17.txt", 20, 1000, 19.5, 990, 19, 975, 18.5, 955, 18, 930, 17.5, 900, 17, 865);
+			var Log = SlopeData();
 			File.WriteAllText(Path.Combine(Folder, "Focus_Settings.txt"), "40\n5\nSlope On\n" + Log + "\n3\n25\n");
 			Sky(18.7);
 			Start();
@@ -196,7 +196,7 @@ namespace SharpSlope.Tests
 		[Fact]
 		public void Open_LoadsSlopeDataForTheShapedModelAndTheGraph()
 		{
-			FileToOpen = FocusLog("Focuslog 12-01-2026 20-17.txt", 20, 1000, 19.5, 990, 19, 975, 18.5, 955, 18, 930, 17.5, 900, 17, 865);
+			FileToOpen = SlopeData();
 			Start();
 			Form.ShapedRadioButton.Checked = true;
 			Form.TabControl1.SelectedIndex = 4;
@@ -224,7 +224,7 @@ namespace SharpSlope.Tests
 		[Fact]
 		public void Close_SavesWhatTheNextStartRestores()
 		{
-			var Log = FocusLog("Focuslog 12-01-2026 20-17.txt", 20, 1000, 19.5, 990, 19, 975, 18.5, 955, 18, 930, 17.5, 900, 17, 865);
+			var Log = SlopeData();
 			var Closer = new Timer { Interval = 300 };
 			Closer.Tick += (sender, e) =>
 			{

@@ -124,7 +124,7 @@ namespace SharpSlope.Tests
 		[InlineData(16, "70")]
 		public void ShapedCoefficient_IsTheSlopeOfTheSegmentOfTheTemperature(double Temperature, string Coefficient)
 		{
-			var Log = FocusLog("Focuslog 12-01-2026 20-17.txt", 20, 1000, 19.5, 990, 19, 975, 18.5, 955, 18, 930, 17.5, 900, 17, 865);
+			var Log = SlopeData();
 			File.WriteAllText(Path.Combine(Folder, "Focus_Settings.txt"), "40\n5\nSlope On\n" + Log + "\n3\n25\n");
 			Sky(Temperature);
 			Start();
