@@ -22,6 +22,11 @@ namespace SharpSlope.Tests
 			Assert.Equal("20", File.ReadAllText(Path.Combine(Folder, "Current_Temperature.txt")));
 			Assert.Equal("20 °C", Form.TemperatureValue1.Text);
 			Assert.Equal("1000", Form.AcquirePositionLabel.Text);
+
+			// FocusMax no longer reads the focuser's probe: the last temperature stays
+			File.WriteAllText(FocusMaxFile, "n/a\n1000");
+			Form.MainTimer_Tick(null, EventArgs.Empty);
+			Assert.Equal("20 °C", Form.TemperatureValue1.Text);
 			Assert.Empty(Messages);
 		}
 

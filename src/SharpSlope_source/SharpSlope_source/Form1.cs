@@ -93,6 +93,7 @@ namespace Sharp_Slope
 		public double GraphTemperature;
 		public double TempRangeMultiplierG;
 		public int TempRangeG;
+		public bool Kicking;
 
 		public Form1() : base()
 		{
@@ -960,7 +961,10 @@ namespace Sharp_Slope
 			{
 				ProjectData.SetProjectError(ex, 10);
 				{
-					Kicker();
+					if (!Kicking)
+					{
+						Kicker();
+					}
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -969,6 +973,7 @@ namespace Sharp_Slope
 		public void Kicker()
 		{
 			ProjectData.ClearProjectError();
+			Kicking = true;
 
 			try
 			{
@@ -981,6 +986,7 @@ namespace Sharp_Slope
 					ProjectData.ClearProjectError();
 				}
 			}
+			Kicking = false;
 		}
 
 		/// <summary>
