@@ -677,14 +677,14 @@ namespace Sharp_Slope
 			if (ShapedRadioButton.Checked)
 			{
 				OldCoefficient = Coefficient;
-				if (OldCoefficient != Coefficient)
+				ShapedCoefficient();
+				if (OldCoefficient != Math.Abs(Coefficient))
 				{
 					CoefficientFlipped = true;
 					AdditiveMovementCalcDn = 0d;
 					AdditiveMovementCalcUp = 0d;
 					CoefficientFlipped = false;
 				}
-				ShapedCoefficient();
 				if (Coefficient < 0d)
 				{
 					Coefficient = Math.Abs(Coefficient);
