@@ -433,21 +433,33 @@ namespace Sharp_Slope
 
 			var DataReader = new System.IO.StreamReader(FocusLogPath);
 
-			T1 = Conversions.ToDouble(DataReader.ReadLine());
-			P1 = Conversions.ToDouble(DataReader.ReadLine());
-			T2 = Conversions.ToDouble(DataReader.ReadLine());
-			P2 = Conversions.ToDouble(DataReader.ReadLine());
-			T3 = Conversions.ToDouble(DataReader.ReadLine());
-			P3 = Conversions.ToDouble(DataReader.ReadLine());
-			T4 = Conversions.ToDouble(DataReader.ReadLine());
-			P4 = Conversions.ToDouble(DataReader.ReadLine());
-			T5 = Conversions.ToDouble(DataReader.ReadLine());
-			P5 = Conversions.ToDouble(DataReader.ReadLine());
-			T6 = Conversions.ToDouble(DataReader.ReadLine());
-			P6 = Conversions.ToDouble(DataReader.ReadLine());
-			T7 = Conversions.ToDouble(DataReader.ReadLine());
-			P7 = Conversions.ToDouble(DataReader.ReadLine());
-			DataReader.Close();
+			try
+			{
+				T1 = Conversions.ToDouble(DataReader.ReadLine());
+				P1 = Conversions.ToDouble(DataReader.ReadLine());
+				T2 = Conversions.ToDouble(DataReader.ReadLine());
+				P2 = Conversions.ToDouble(DataReader.ReadLine());
+				T3 = Conversions.ToDouble(DataReader.ReadLine());
+				P3 = Conversions.ToDouble(DataReader.ReadLine());
+				T4 = Conversions.ToDouble(DataReader.ReadLine());
+				P4 = Conversions.ToDouble(DataReader.ReadLine());
+				T5 = Conversions.ToDouble(DataReader.ReadLine());
+				P5 = Conversions.ToDouble(DataReader.ReadLine());
+				T6 = Conversions.ToDouble(DataReader.ReadLine());
+				P6 = Conversions.ToDouble(DataReader.ReadLine());
+				T7 = Conversions.ToDouble(DataReader.ReadLine());
+				// a file of fewer than seven samples is no slope data
+				P7 = Conversions.ToDouble(DataReader.ReadLine() ?? "");
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("Unable to read slope data from" + "\r" + FocusLogPath, "Sharp Slope");
+				return;
+			}
+			finally
+			{
+				DataReader.Close();
+			}
 
 			Avg1 = (P1 - P2) / (T1 - T2);
 			Avg2 = (P2 - P3) / (T2 - T3);
