@@ -1589,7 +1589,7 @@ namespace Sharp_Slope
 
 			if ((OpenFileDialog1.ShowDialog() == DialogResult.OK))
 			{
-				OpenFileDialog1.OpenFile();
+				OpenFileDialog1.OpenFile().Close();
 				FocusLogPath = OpenFileDialog1.FileName;
 				LoadSlopeData();
 
