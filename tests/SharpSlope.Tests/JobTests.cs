@@ -213,13 +213,13 @@ namespace SharpSlope.Tests
 			Assert.Equal("20", Form.CoefficientValueLabel.Text);
 			Assert.Equal(16.99, Form.Chart1.ChartAreas[0].AxisX.Minimum);
 
-			// a file of fewer samples is refused: the slopes loaded before stay, below 0 °C too
-			Sky(-1);
+			// a file of fewer samples is refused: the slopes loaded before stay, each in its segment
+			Sky(18.2);
 			FileToOpen = FocusLog("Focuslog 12-02-2026 20-19.5.txt", 20, 1000, 19.5, 990);
 			Form.btnLoadSlope.PerformClick();
 			Form.MainTimer_Tick(null, EventArgs.Empty);
 			Assert.Equal("Unable to read slope data from\r" + FileToOpen, Messages.Last());
-			Assert.Equal("70", Form.CoefficientValueLabel.Text);
+			Assert.Equal("50", Form.CoefficientValueLabel.Text);
 		}
 
 		[Fact]

@@ -432,24 +432,15 @@ namespace Sharp_Slope
 			}
 
 			var DataReader = new System.IO.StreamReader(FocusLogPath);
+			var Samples = new double[14];
 
 			try
 			{
-				T1 = Conversions.ToDouble(DataReader.ReadLine());
-				P1 = Conversions.ToDouble(DataReader.ReadLine());
-				T2 = Conversions.ToDouble(DataReader.ReadLine());
-				P2 = Conversions.ToDouble(DataReader.ReadLine());
-				T3 = Conversions.ToDouble(DataReader.ReadLine());
-				P3 = Conversions.ToDouble(DataReader.ReadLine());
-				T4 = Conversions.ToDouble(DataReader.ReadLine());
-				P4 = Conversions.ToDouble(DataReader.ReadLine());
-				T5 = Conversions.ToDouble(DataReader.ReadLine());
-				P5 = Conversions.ToDouble(DataReader.ReadLine());
-				T6 = Conversions.ToDouble(DataReader.ReadLine());
-				P6 = Conversions.ToDouble(DataReader.ReadLine());
-				T7 = Conversions.ToDouble(DataReader.ReadLine());
 				// a file of fewer than seven samples is no slope data
-				P7 = Conversions.ToDouble(DataReader.ReadLine() ?? "");
+				for (int Sample = 0; Sample < 14; Sample++)
+				{
+					Samples[Sample] = Conversions.ToDouble(DataReader.ReadLine() ?? "");
+				}
 			}
 			catch (Exception ex)
 			{
@@ -460,6 +451,22 @@ namespace Sharp_Slope
 			{
 				DataReader.Close();
 			}
+
+			// only a whole file replaces the slope data loaded before
+			T1 = Samples[0];
+			P1 = Samples[1];
+			T2 = Samples[2];
+			P2 = Samples[3];
+			T3 = Samples[4];
+			P3 = Samples[5];
+			T4 = Samples[6];
+			P4 = Samples[7];
+			T5 = Samples[8];
+			P5 = Samples[9];
+			T6 = Samples[10];
+			P6 = Samples[11];
+			T7 = Samples[12];
+			P7 = Samples[13];
 
 			Avg1 = (P1 - P2) / (T1 - T2);
 			Avg2 = (P2 - P3) / (T2 - T3);
