@@ -152,12 +152,13 @@ namespace SharpSlope.Tests
 
 		public void Dispose()
 		{
-			DialogCloser.Stop();
+			// a timer that Form1 leaves running may show a dialog while it closes: answer it too
 			foreach (var Open in Application.OpenForms.Cast<Form>().ToList())
 			{
 				Open.Close();
 				Open.Dispose();
 			}
+			DialogCloser.Stop();
 		}
 	}
 }
