@@ -494,83 +494,82 @@ namespace Sharp_Slope
 
 			GraphOn = true;
 
-			int PosIncrement, PosMax;
+			int PosMin, PosMax;
 
 			int[] MinMax = { Convert.ToInt32(Math.Round(Conversion.Val(P1))), Convert.ToInt32(Math.Round(Conversion.Val(P2))), Convert.ToInt32(Math.Round(Conversion.Val(P3))), Convert.ToInt32(Math.Round(Conversion.Val(P4))), Convert.ToInt32(Math.Round(Conversion.Val(P5))), Convert.ToInt32(Math.Round(Conversion.Val(P6))), Convert.ToInt32(Math.Round(Conversion.Val(P7))) };
 
 			Array.Sort(MinMax);
-			PosMax = MinMax[0];
-			PosIncrement = MinMax[6];
+			PosMin = MinMax[0];
+			PosMax = MinMax[6];
 
 			dtTest.Columns.Add("Temperature", typeof(int));
 			dtTest.Columns.Add("Position", typeof(int));
 
 			dtTest.Rows.Add(0, 0);
 
-			var Chart_1 = Chart1.ChartAreas[0];
-			Chart_1.AxisX.IsReversed = true;
+			var ChartArea = Chart1.ChartAreas[0];
+			ChartArea.AxisX.IsReversed = true;
 
 			if (LinearRadioButton.Checked)
 			{
 				Coefficient = Convert.ToDouble(CoefficientUpDown.Value);
 				Read_Position();
 
-				Chart_1.AxisX.Minimum = Math.Round(Conversion.Val(GraphTemperature), 1) - TempRangeG;
-				Chart_1.AxisX.Maximum = Math.Round(Conversion.Val(GraphTemperature), 1) + 0.05d;
+				ChartArea.AxisX.Minimum = Math.Round(Conversion.Val(GraphTemperature), 1) - TempRangeG;
+				ChartArea.AxisX.Maximum = Math.Round(Conversion.Val(GraphTemperature), 1) + 0.05d;
 
 				if ((Conversion.Val(myPosition) > Conversion.Val(myPosition) - Math.Round(Coefficient * 3d)))
 				{
-					Chart_1.AxisY2.Minimum = Conversion.Val(myPosition) - TempRangeG * Coefficient;
-					Chart_1.AxisY2.Maximum = Conversion.Val(myPosition) + TempRangeG * Coefficient / 4d;
+					ChartArea.AxisY2.Minimum = Conversion.Val(myPosition) - TempRangeG * Coefficient;
+					ChartArea.AxisY2.Maximum = Conversion.Val(myPosition) + TempRangeG * Coefficient / 4d;
 				}
 				else
 				{
-					Chart_1.AxisY2.Minimum = Conversion.Val(myPosition) - TempRangeG * Math.Abs(Coefficient) / 4d;
-					Chart_1.AxisY2.Maximum = Conversion.Val(myPosition) + TempRangeG * Math.Abs(Coefficient);
+					ChartArea.AxisY2.Minimum = Conversion.Val(myPosition) - TempRangeG * Math.Abs(Coefficient) / 4d;
+					ChartArea.AxisY2.Maximum = Conversion.Val(myPosition) + TempRangeG * Math.Abs(Coefficient);
 				}
 			}
 			else
 			{
-				Chart_1.AxisX.Minimum = Conversion.Val(T7) - 0.01;
-				Chart_1.AxisX.Maximum = Conversion.Val(T1) + 0.01;
-				Chart_1.AxisY2.Minimum = PosMax - 10;
-				Chart_1.AxisY2.Maximum = PosIncrement + 10;
+				ChartArea.AxisX.Minimum = Conversion.Val(T7) - 0.01;
+				ChartArea.AxisX.Maximum = Conversion.Val(T1) + 0.01;
+				ChartArea.AxisY2.Minimum = PosMin - 10;
+				ChartArea.AxisY2.Maximum = PosMax + 10;
 			}
 
-			Chart_1.AxisX.Interval = Math.Round(TempRangeMultiplierG, 1);
-			Chart_1.AxisY2.IntervalAutoMode = (System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode)(-1);
-			Chart_1.AxisX.LabelAutoFitMaxFontSize = 8;
-			Chart_1.CursorX.LineWidth = 2;
-			Chart_1.CursorX.AutoScroll = true;
-			Chart_1.CursorX.LineColor = System.Drawing.Color.Firebrick;
-			Chart_1.CursorX.SelectionColor = System.Drawing.Color.Firebrick;
-			Chart_1.CursorX.Position = Conversion.Val(GraphTemperature);
-			Chart_1.AxisX.LabelStyle.Format = "F1";
-			Chart_1 = null;
+			ChartArea.AxisX.Interval = Math.Round(TempRangeMultiplierG, 1);
+			ChartArea.AxisY2.IntervalAutoMode = (System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode)(-1);
+			ChartArea.AxisX.LabelAutoFitMaxFontSize = 8;
+			ChartArea.CursorX.LineWidth = 2;
+			ChartArea.CursorX.AutoScroll = true;
+			ChartArea.CursorX.LineColor = System.Drawing.Color.Firebrick;
+			ChartArea.CursorX.SelectionColor = System.Drawing.Color.Firebrick;
+			ChartArea.CursorX.Position = Conversion.Val(GraphTemperature);
+			ChartArea.AxisX.LabelStyle.Format = "F1";
 
-			var Graf = Chart1.Series[0];
+			var Series = Chart1.Series[0];
 			if (LinearRadioButton.Checked)
 			{
-				Graf.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 6d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 6d));
-				Graf.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 5d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 5d));
-				Graf.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 4d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 4d));
-				Graf.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 3d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 3d));
-				Graf.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 2d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 2d));
-				Graf.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 1d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 1d));
-				Graf.Points.AddXY(GraphTemperature, Math.Round(Conversion.Val(myPosition)));
+				Series.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 6d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 6d));
+				Series.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 5d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 5d));
+				Series.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 4d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 4d));
+				Series.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 3d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 3d));
+				Series.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 2d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 2d));
+				Series.Points.AddXY(GraphTemperature - (Math.Round(TempRangeMultiplierG, 1)) * 1d, Math.Round(Conversion.Val(myPosition) - Coefficient * (Math.Round(TempRangeMultiplierG, 1)) * 1d));
+				Series.Points.AddXY(GraphTemperature, Math.Round(Conversion.Val(myPosition)));
 			}
 			else
 			{
-				Graf.Points.AddXY(Conversion.Val(T1), Conversion.Val(P1));
-				Graf.Points.AddXY(Conversion.Val(T2), Conversion.Val(P2));
-				Graf.Points.AddXY(Conversion.Val(T3), Conversion.Val(P3));
-				Graf.Points.AddXY(Conversion.Val(T4), Conversion.Val(P4));
-				Graf.Points.AddXY(Conversion.Val(T5), Conversion.Val(P5));
-				Graf.Points.AddXY(Conversion.Val(T6), Conversion.Val(P6));
-				Graf.Points.AddXY(Conversion.Val(T7), Conversion.Val(P7));
+				Series.Points.AddXY(Conversion.Val(T1), Conversion.Val(P1));
+				Series.Points.AddXY(Conversion.Val(T2), Conversion.Val(P2));
+				Series.Points.AddXY(Conversion.Val(T3), Conversion.Val(P3));
+				Series.Points.AddXY(Conversion.Val(T4), Conversion.Val(P4));
+				Series.Points.AddXY(Conversion.Val(T5), Conversion.Val(P5));
+				Series.Points.AddXY(Conversion.Val(T6), Conversion.Val(P6));
+				Series.Points.AddXY(Conversion.Val(T7), Conversion.Val(P7));
 			}
-			Graf.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-			Graf.YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Int32;
+			Series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
+			Series.YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Int32;
 			string Scaledata;
 			if (TempScaleF == true)
 			{
@@ -580,9 +579,8 @@ namespace Sharp_Slope
 			{
 				Scaledata = "C";
 			}
-			Graf.ToolTip = "P=#VALY" + "\r" + "T=#VALX{F1}" + Scaledata + "\r" + "∆=" + Conversions.ToString(CoefficientUpDown.Value);
-			Graf.BorderWidth = 3;
-			Graf = null;
+			Series.ToolTip = "P=#VALY" + "\r" + "T=#VALX{F1}" + Scaledata + "\r" + "∆=" + Conversions.ToString(CoefficientUpDown.Value);
+			Series.BorderWidth = 3;
 		}
 
 		/// <summary>
