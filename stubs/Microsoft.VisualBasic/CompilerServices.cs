@@ -31,11 +31,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return checked((int)Math.Round(ToDouble(Value)));
 		}
 
-		public static decimal ToDecimal(string Value)
-		{
-			return Parse(Value, Text => decimal.Parse(Text, NumberStyles.Any, CultureInfo.CurrentCulture));
-		}
-
 		public static object ChangeType(object Expression, Type TargetType)
 		{
 			return Convert.ChangeType(Expression, TargetType, CultureInfo.CurrentCulture);

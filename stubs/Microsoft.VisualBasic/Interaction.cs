@@ -79,15 +79,6 @@ namespace Microsoft.VisualBasic
 		}
 
 		/// <summary>
-		/// Val of a number is the number; of a string, as above
-		/// </summary>
-		public static double Val(object Expression)
-		{
-			var Text = Expression as string;
-			return Text != null || Expression == null ? Val(Text) : Convert.ToDouble(Expression, CultureInfo.InvariantCulture);
-		}
-
-		/// <summary>
 		/// The number in invariant culture, with a leading space when it is not negative
 		/// </summary>
 		public static string Str(object Number)

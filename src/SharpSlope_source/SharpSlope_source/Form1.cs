@@ -175,7 +175,7 @@ namespace Sharp_Slope
 
 				if (FocusInterval != 0)
 				{
-					IntervalUpDown.Value = Conversions.ToDecimal(Conversion.Str(FocusInterval));
+					IntervalUpDown.Value = Convert.ToDecimal(FocusInterval);
 					IntervalValueLabel.Text = Conversion.Str(FocusInterval) + " sec.";
 				}
 				MainTimer.Interval = 2000;
@@ -496,7 +496,7 @@ namespace Sharp_Slope
 
 			int PosMin, PosMax;
 
-			int[] MinMax = { Convert.ToInt32(Math.Round(Conversion.Val(P1))), Convert.ToInt32(Math.Round(Conversion.Val(P2))), Convert.ToInt32(Math.Round(Conversion.Val(P3))), Convert.ToInt32(Math.Round(Conversion.Val(P4))), Convert.ToInt32(Math.Round(Conversion.Val(P5))), Convert.ToInt32(Math.Round(Conversion.Val(P6))), Convert.ToInt32(Math.Round(Conversion.Val(P7))) };
+			int[] MinMax = { Convert.ToInt32(Math.Round(P1)), Convert.ToInt32(Math.Round(P2)), Convert.ToInt32(Math.Round(P3)), Convert.ToInt32(Math.Round(P4)), Convert.ToInt32(Math.Round(P5)), Convert.ToInt32(Math.Round(P6)), Convert.ToInt32(Math.Round(P7)) };
 
 			Array.Sort(MinMax);
 			PosMin = MinMax[0];
@@ -515,8 +515,8 @@ namespace Sharp_Slope
 				Coefficient = Convert.ToDouble(CoefficientUpDown.Value);
 				Read_Position();
 
-				ChartArea.AxisX.Minimum = Math.Round(Conversion.Val(GraphTemperature), 1) - TempRangeG;
-				ChartArea.AxisX.Maximum = Math.Round(Conversion.Val(GraphTemperature), 1) + 0.05d;
+				ChartArea.AxisX.Minimum = Math.Round(GraphTemperature, 1) - TempRangeG;
+				ChartArea.AxisX.Maximum = Math.Round(GraphTemperature, 1) + 0.05d;
 
 				if ((Conversion.Val(myPosition) > Conversion.Val(myPosition) - Math.Round(Coefficient * 3d)))
 				{
@@ -531,8 +531,8 @@ namespace Sharp_Slope
 			}
 			else
 			{
-				ChartArea.AxisX.Minimum = Conversion.Val(T7) - 0.01;
-				ChartArea.AxisX.Maximum = Conversion.Val(T1) + 0.01;
+				ChartArea.AxisX.Minimum = T7 - 0.01;
+				ChartArea.AxisX.Maximum = T1 + 0.01;
 				ChartArea.AxisY2.Minimum = PosMin - 10;
 				ChartArea.AxisY2.Maximum = PosMax + 10;
 			}
@@ -544,7 +544,7 @@ namespace Sharp_Slope
 			ChartArea.CursorX.AutoScroll = true;
 			ChartArea.CursorX.LineColor = System.Drawing.Color.Firebrick;
 			ChartArea.CursorX.SelectionColor = System.Drawing.Color.Firebrick;
-			ChartArea.CursorX.Position = Conversion.Val(GraphTemperature);
+			ChartArea.CursorX.Position = GraphTemperature;
 			ChartArea.AxisX.LabelStyle.Format = "F1";
 
 			var Series = Chart1.Series[0];
@@ -560,13 +560,13 @@ namespace Sharp_Slope
 			}
 			else
 			{
-				Series.Points.AddXY(Conversion.Val(T1), Conversion.Val(P1));
-				Series.Points.AddXY(Conversion.Val(T2), Conversion.Val(P2));
-				Series.Points.AddXY(Conversion.Val(T3), Conversion.Val(P3));
-				Series.Points.AddXY(Conversion.Val(T4), Conversion.Val(P4));
-				Series.Points.AddXY(Conversion.Val(T5), Conversion.Val(P5));
-				Series.Points.AddXY(Conversion.Val(T6), Conversion.Val(P6));
-				Series.Points.AddXY(Conversion.Val(T7), Conversion.Val(P7));
+				Series.Points.AddXY(T1, P1);
+				Series.Points.AddXY(T2, P2);
+				Series.Points.AddXY(T3, P3);
+				Series.Points.AddXY(T4, P4);
+				Series.Points.AddXY(T5, P5);
+				Series.Points.AddXY(T6, P6);
+				Series.Points.AddXY(T7, P7);
 			}
 			Series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
 			Series.YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Int32;
@@ -658,7 +658,7 @@ namespace Sharp_Slope
 			FirstRun = false;
 			FocusInterval = Convert.ToInt32(IntervalUpDown.Value);
 			MainTimer.Enabled = false;
-			FocusIntervalTimer.Interval = Convert.ToInt32(FocusInterval * 1000);
+			FocusIntervalTimer.Interval = FocusInterval * 1000;
 			FocusIntervalTimer.Enabled = true;
 		}
 
@@ -676,7 +676,7 @@ namespace Sharp_Slope
 		public void Set_Focus()
 		{
 			Read_Temp();
-			Chart1.ChartAreas[0].CursorX.Position = Conversion.Val(GraphTemperature);
+			Chart1.ChartAreas[0].CursorX.Position = GraphTemperature;
 			if (LinearRadioButton.Checked)
 			{
 				Coefficient = Convert.ToDouble(CoefficientUpDown.Value);
@@ -1345,7 +1345,7 @@ namespace Sharp_Slope
 		/// </summary>
 		public void TabControl1_SelectedIndexChanged(System.Object sender, System.EventArgs e)
 		{
-			if (Conversion.Val(T4) == 0d & ShapedRadioButton.Checked)
+			if (T4 == 0d & ShapedRadioButton.Checked)
 			{
 				NoDataTextBox.Visible = true;
 			}
@@ -1382,7 +1382,7 @@ namespace Sharp_Slope
 				ShapedCoefficient();
 			}
 
-			Chart1.ChartAreas[0].CursorX.Position = Conversion.Val(GraphTemperature);
+			Chart1.ChartAreas[0].CursorX.Position = GraphTemperature;
 		}
 
 		/// <summary>
