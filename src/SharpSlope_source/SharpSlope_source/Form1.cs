@@ -340,7 +340,7 @@ namespace Sharp_Slope
 				AcquireCount = 0;
 				AcquireStatusLabel.Text = "       ";
 				var Stxt = "The acquisition function was halted before completion. ";
-				var Answer2 = Interaction.MsgBox(Stxt, MsgBoxStyle.OkOnly, "Function Incomplete");
+				Interaction.MsgBox(Stxt, MsgBoxStyle.OkOnly, "Function Incomplete");
 
 				if (System.IO.File.Exists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog.txt"))
 				{
@@ -391,24 +391,19 @@ namespace Sharp_Slope
 			CoefficientUpDown.Value = Convert.ToDecimal(Math.Round(CalculatedCoefficient, 1));
 			CoefficientValueLabel.Text = Conversions.ToString(Math.Round(CalculatedCoefficient, 1));
 
-			var CY = DateTime.Now;
-			string Cyear;
-			Cyear = CY.ToString("MM-dd-yyyy");
+			string LogDate = DateTime.Now.ToString("MM-dd-yyyy");
 			if (System.IO.File.Exists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog.txt"))
 			{
-				if (System.IO.File.Exists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog " + Cyear + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt"))
+				if (System.IO.File.Exists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog " + LogDate + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt"))
 				{
-					System.IO.File.Delete(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog " + Cyear + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt");
+					System.IO.File.Delete(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog " + LogDate + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt");
 				}
-				My.MyProject.Computer.FileSystem.RenameFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog.txt", "Focuslog " + Cyear + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt");
+				My.MyProject.Computer.FileSystem.RenameFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog.txt", "Focuslog " + LogDate + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt");
 			}
 
-			FocusLogPath = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog " + Cyear + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt";
+			FocusLogPath = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\gallavex\\sharpslope\\Focuslog " + LogDate + " " + Conversions.ToString(Math.Round(T1, 1)) + "-" + Conversions.ToString(Math.Round(T7, 1)) + ".txt";
 
-			string Q = " Calculated linear coefficient is " + Conversion.Str(Math.Round(CalculatedCoefficient, 1));
-			MsgBoxStyle Z = MsgBoxStyle.OkOnly;
-			var E = "Sharp Slope";
-			var Answer = Interaction.MsgBox(Q, Z, E);
+			Interaction.MsgBox(" Calculated linear coefficient is " + Conversion.Str(Math.Round(CalculatedCoefficient, 1)), MsgBoxStyle.OkOnly, "Sharp Slope");
 
 			// update title bar
 			if (!(Operators.CompareString(FocusLogPath, "", false) == 0) & FocusLogPath.Contains("\\"))
