@@ -31,7 +31,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return checked((int)Math.Round(ToDouble(Value)));
 		}
 
-		public static object ChangeType(object Expression, Type TargetType)
+		internal static object ChangeType(object Expression, Type TargetType)
 		{
 			return Convert.ChangeType(Expression, TargetType, CultureInfo.CurrentCulture);
 		}
@@ -101,14 +101,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			catch (TargetInvocationException Error)
 			{
 				ExceptionDispatchInfo.Capture(Error.InnerException).Throw();
-			}
-			for (int Index = 0; CopyBack != null && Index < Parameters.Length; Index++)
-			{
-				CopyBack[Index] = Parameters[Index].ParameterType.IsByRef;
-				if (CopyBack[Index])
-				{
-					Arguments[Index] = Values[Index];
-				}
 			}
 			return Result;
 		}

@@ -1385,13 +1385,7 @@ namespace Sharp_Slope
 		/// </summary>
 		public void MoveToButton_Click(System.Object sender, System.EventArgs e)
 		{
-			object[] MoveArgs = new object[] { MoveToNumericUpDown.Value };
-			bool[] CopyBack = new bool[] { true };
-			NewLateBinding.LateCall(myFocuser, null, "Move", MoveArgs, null, null, CopyBack, true);
-			if (CopyBack[0])
-			{
-				MoveToNumericUpDown.Value = (decimal)Conversions.ChangeType(MoveArgs[0], typeof(decimal));
-			}
+			NewLateBinding.LateCall(myFocuser, null, "Move", new object[] { MoveToNumericUpDown.Value }, null, null, null, true);
 			Focuser_Read_DelayTimer.Interval = 1000;
 			Focuser_Read_DelayTimer.Enabled = true;
 		}
