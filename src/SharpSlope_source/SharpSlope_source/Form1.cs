@@ -57,13 +57,13 @@ namespace Sharp_Slope
 		private object myFocuser;
 		private object myFocus;
 		public int RunCount;
-		public int ClickCount;
-		public int ClickCount1;
-		public int ClickCount2;
-		public int ClickCount3;
+		public int ScaleClickCount;
+		public int IntervalClickCount;
+		public int IncrementClickCount;
+		public int CoefficientClickCount;
 		public int ClickCount4;
 		public int ClickCount5;
-		public int ClickCount6;
+		public int RangeClickCount;
 		public int Focus_Step;
 		public bool NegativeCoefficient;
 		public int FocusInterval;
@@ -202,10 +202,10 @@ namespace Sharp_Slope
 		/// </summary>
 		public void RangeLabel_Click(System.Object sender, System.EventArgs e)
 		{
-			ClickCount6 = ClickCount6 + 1;
-			if (ClickCount6 > 1)
-				ClickCount6 = 0;
-			if (ClickCount6 == 1)
+			RangeClickCount = RangeClickCount + 1;
+			if (RangeClickCount > 1)
+				RangeClickCount = 0;
+			if (RangeClickCount == 1)
 			{
 				RangeUpDown.Visible = true;
 				RangeValueLabel.Visible = false;
@@ -1138,9 +1138,9 @@ namespace Sharp_Slope
 		/// </summary>
 		public void ConvertClick()
 		{
-			ClickCount = ClickCount + 1;
-			if (ClickCount > 1)
-				ClickCount = 0;
+			ScaleClickCount = ScaleClickCount + 1;
+			if (ScaleClickCount > 1)
+				ScaleClickCount = 0;
 			Convert_Temperature();
 		}
 
@@ -1149,7 +1149,7 @@ namespace Sharp_Slope
 		/// </summary>
 		public void Convert_Temperature()
 		{
-			if (ClickCount == 1)
+			if (ScaleClickCount == 1)
 			{
 				// convert to Farenheit
 				TempScaleF = true;
@@ -1172,10 +1172,10 @@ namespace Sharp_Slope
 		/// </summary>
 		public void IntervalLabel_Click(System.Object sender, System.EventArgs e)
 		{
-			ClickCount1 = ClickCount1 + 1;
-			if (ClickCount1 > 1)
-				ClickCount1 = 0;
-			if (ClickCount1 == 1)
+			IntervalClickCount = IntervalClickCount + 1;
+			if (IntervalClickCount > 1)
+				IntervalClickCount = 0;
+			if (IntervalClickCount == 1)
 			{
 				IntervalUpDown.Visible = true;
 				IntervalValueLabel.Visible = false;
@@ -1202,10 +1202,10 @@ namespace Sharp_Slope
 		/// </summary>
 		public void IncrementLabel_Click(System.Object sender, System.EventArgs e)
 		{
-			ClickCount2 = ClickCount2 + 1;
-			if (ClickCount2 > 1)
-				ClickCount2 = 0;
-			if (ClickCount2 == 1)
+			IncrementClickCount = IncrementClickCount + 1;
+			if (IncrementClickCount > 1)
+				IncrementClickCount = 0;
+			if (IncrementClickCount == 1)
 			{
 				MoveIncrementUpDown.Visible = true;
 				IncrementValueLabel.Visible = false;
@@ -1230,10 +1230,10 @@ namespace Sharp_Slope
 		/// </summary>
 		public void CoefficientLabel_Click(System.Object sender, System.EventArgs e)
 		{
-			ClickCount3 = ClickCount3 + 1;
-			if (ClickCount3 > 1)
-				ClickCount3 = 0;
-			if (ClickCount3 == 1)
+			CoefficientClickCount = CoefficientClickCount + 1;
+			if (CoefficientClickCount > 1)
+				CoefficientClickCount = 0;
+			if (CoefficientClickCount == 1)
 			{
 				CoefficientUpDown.Visible = true;
 				CoefficientValueLabel.Visible = false;
@@ -1487,7 +1487,7 @@ namespace Sharp_Slope
 		{
 			if (RadioButtonC.Checked == true)
 			{
-				ClickCount = 0;
+				ScaleClickCount = 0;
 				Convert_Temperature();
 			}
 		}
@@ -1607,7 +1607,7 @@ namespace Sharp_Slope
 		{
 			if (RadioButtonF.Checked == true)
 			{
-				ClickCount = 1;
+				ScaleClickCount = 1;
 				Convert_Temperature();
 			}
 		}
