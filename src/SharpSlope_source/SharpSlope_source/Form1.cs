@@ -70,7 +70,7 @@ namespace Sharp_Slope
 		public string FocusLogPath;
 		public string SlopeOn;
 		public System.IO.FileStream myStream;
-		private DataTable dtTest;
+		private DataTable dtGraph;
 		public bool GraphOn;
 		public int TextboxChangeFlag;
 		public int smallest;
@@ -102,7 +102,7 @@ namespace Sharp_Slope
 
 			myFocuser = Interaction.CreateObject("FocusMax.Focuser");
 			myFocus = Interaction.CreateObject("FocusMax.FocusControl");
-			dtTest = new DataTable();
+			dtGraph = new DataTable();
 
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -497,10 +497,10 @@ namespace Sharp_Slope
 			PosMin = MinMax[0];
 			PosMax = MinMax[6];
 
-			dtTest.Columns.Add("Temperature", typeof(int));
-			dtTest.Columns.Add("Position", typeof(int));
+			dtGraph.Columns.Add("Temperature", typeof(int));
+			dtGraph.Columns.Add("Position", typeof(int));
 
-			dtTest.Rows.Add(0, 0);
+			dtGraph.Rows.Add(0, 0);
 
 			var ChartArea = Chart1.ChartAreas[0];
 			ChartArea.AxisX.IsReversed = true;
@@ -586,8 +586,8 @@ namespace Sharp_Slope
 			if (GraphOn)
 			{
 				Chart1.DataSource = null;
-				dtTest.Columns.Clear();
-				dtTest.Rows.Clear();
+				dtGraph.Columns.Clear();
+				dtGraph.Rows.Clear();
 				Chart1.Series[0].Points.Clear();
 
 				Graph();
