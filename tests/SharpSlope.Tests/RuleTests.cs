@@ -6,7 +6,7 @@ using Xunit;
 namespace SharpSlope.Tests
 {
 	/// <summary>
-	/// The rules, branches and error paths that the jobs rest on
+	/// The rules, branches and error paths that Sharp Slope's features rest on
 	/// </summary>
 	public class RuleTests : FormTest
 	{

@@ -7,9 +7,9 @@ using Xunit;
 namespace SharpSlope.Tests
 {
 	/// <summary>
-	/// One short test for each job of JOBS.md
+	/// One short test for each thing that the README says Sharp Slope does
 	/// </summary>
-	public class JobTests : FormTest
+	public class FeatureTests : FormTest
 	{
 		[Fact]
 		public void Start_ShowsTheFocuserEveryTwoSeconds()
